@@ -3,7 +3,7 @@ using System;
 using System.Windows.Forms;
 
 public class Name : Script {
-    Ped player = Game.Player.Character;
+    Ped player => Game.Player.Character;
     public Name() {
         Tick += onTick;
         KeyDown += onKeyDown;

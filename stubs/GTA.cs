@@ -8,9 +8,9 @@ namespace GTA {
         public event KeyEventHandler KeyDown, KeyUp;
         public int Interval;
         static void Main(string[] args) {
-            Game.Player.Character = new Ped { IsShooting = args[0] == "shoot" };
             World.Peds = args.Skip(1).Select(w => new Ped { Position = float.Parse(w.TrimEnd('t')), Targeted = w.EndsWith("t") }).ToArray();
             var script = new Name();
+            Game.Player.Character = new Ped { IsShooting = args[0] == "shoot" };
             script.Tick(script, EventArgs.Empty);
             foreach (Ped ped in World.Peds) Console.WriteLine(ped.Dead ? "dead" : "alive");
         }
